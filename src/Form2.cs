@@ -732,14 +732,14 @@ namespace 即时搜索
                     Form5 f5 = new Form5();
                     f5.Show();
 
-                        StreamReader srf = new StreamReader("config \\dt");
+                        StreamReader srf = new StreamReader("config\\dt");
                         string a = srf.ReadToEnd();
                         srf.Close();
                         if (a == null || a == string.Empty)
                         {
 
 
-                            StreamWriter w = new StreamWriter("config \\dt");
+                            StreamWriter w = new StreamWriter("config\\dt");
                             reg r = new reg();
                             w.WriteLine(r.EnText(DateTime.Now.ToString(), "256"));
                             w.Close();
@@ -747,7 +747,7 @@ namespace 即时搜索
                         }
 
 
-                        StreamReader sr = new StreamReader("config \\dt");
+                        StreamReader sr = new StreamReader("config\\dt");
 
                         string b = sr.ReadLine();
                         sr.Close();
