@@ -578,7 +578,7 @@ namespace 即时搜索
             if (url != null && url.Contains("http://"))
             {
                 string c = url;
-                int s = c.LastIndexOf("/");
+                int s = c.LastIndexOfAny(new char[] { '/', '\\' });
                 string u = c.Substring(s, c.Length - s);
                 u = u.Remove(0, 1);
                 string address = toolStripButton11.Text + "\\" + u;
@@ -604,7 +604,7 @@ namespace 即时搜索
             if (url != null && url.Contains("http://"))
             {
                 string c = url;
-                int s = c.LastIndexOf("/");
+                int s = c.LastIndexOfAny(new char[] { '/', '\\' });
                 string u = c.Substring(s, c.Length - s);
                 u = u.Remove(0, 1);
                 string address = toolStripButton11.Text + "\\" + u;
@@ -959,7 +959,7 @@ namespace 即时搜索
             if (url != null && url.Contains("http://"))
             {
                 string c = url;
-                int s = c.LastIndexOf("/");
+                int s = c.LastIndexOfAny(new char[] { '/', '\\' });
                 string u = c.Substring(s, c.Length - s);
                 u = u.Remove(0, 1);
                 string address = toolStripButton11.Text + "\\" + u;

@@ -3,6 +3,8 @@ namespace 即时搜索.Tests
     using System;
     using System.Drawing;
     using System.IO;
+    using System.Net;
+    using System.Net.Sockets;
     using System.Reflection;
     using System.Security.Cryptography;
     using System.Windows.Forms;
@@ -146,6 +148,33 @@ namespace 即时搜索.Tests
             f3.label1.Text = png;
             PumpUntil(() => box.Image != null && box.Image.Size == new Size(3, 2));
             Assert.AreEqual(new Size(3, 2), box.Image.Size);
+        }
+
+        [Test]
+        public void SaveWritesThePictureUnderItsNameInTheChosenFolder()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add("http://localhost:" + port + "/");
+            server.Start();
+            server.BeginGetContext(r =>
+            {
+                HttpListenerContext c = server.EndGetContext(r);
+                c.Response.OutputStream.Write(new byte[] { 1, 2, 3 }, 0, 3);
+                c.Response.Close();
+            }, null);
+            Directory.CreateDirectory("saved");
+            File.Delete("saved/cat.png");
+            this.Field<ToolStripButton>("toolStripButton11").Text = Path.GetFullPath("saved");
+            typeof(Form2).GetField("url", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, "http://localhost:" + port + "/pics\\cat.png");
+            this.Field<ToolStripButton>("toolStripButton12").PerformClick();
+            PumpUntil(() => File.Exists("saved/cat.png") && new FileInfo("saved/cat.png").Length == 3);
+            server.Close();
+            Assert.AreEqual(new byte[] { 1, 2, 3 }, File.ReadAllBytes("saved/cat.png"));
         }
 
         [Test]
