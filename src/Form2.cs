@@ -96,7 +96,10 @@ namespace 即时搜索
             f3.Visible = false;
             if(!(this.Size.Height>350))
             {
-                this.webBrowser1.Document.Images[1].ScrollIntoView(true);
+                if (this.webBrowser1.Document.Images.Count > 1)
+                {
+                    this.webBrowser1.Document.Images[1].ScrollIntoView(true);
+                }
             }
             else
             {
