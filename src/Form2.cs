@@ -108,9 +108,13 @@ namespace 即时搜索
             
             this.copyBigImageToolStripMenuItem.Visible = true;
             i = 1;
+            webBrowser1.Document.MouseMove -= new HtmlElementEventHandler(this.Document_MouseMove);
             webBrowser1.Document.MouseMove += new HtmlElementEventHandler(this.Document_MouseMove);
+            webBrowser1.StatusTextChanged -= new EventHandler(this.webBrowser1_StatusTextChanged);
             webBrowser1.StatusTextChanged += new EventHandler(this.webBrowser1_StatusTextChanged);
+            webBrowser1.Document.MouseLeave -= new HtmlElementEventHandler(this.Document_MouseLeave);
             webBrowser1.Document.MouseLeave += new HtmlElementEventHandler(this.Document_MouseLeave);
+            webBrowser1.Document.MouseDown -= new HtmlElementEventHandler(this.Document_MouseDown);
             webBrowser1.Document.MouseDown += new HtmlElementEventHandler(this.Document_MouseDown);
         }
             
