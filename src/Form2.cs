@@ -7,6 +7,7 @@ namespace 即时搜索
     using System.IO;
     using System.Management;
     using System.Net;
+    using System.Text.RegularExpressions;
     using System.Web;
     using System.Windows.Forms;
 
@@ -336,7 +337,7 @@ namespace 即时搜索
                     this.webBrowser1.ScrollBarsEnabled = true;
                     try
                     {
-                        this.webBrowser1.Navigate(this.webBrowser1.Url.ToString() + "&start=" + pn.ToString(), false);
+                        this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pn.ToString(), false);
                     }
                     catch { new Exception(); }
                     this.webBrowser1.SendToBack();
@@ -545,7 +546,7 @@ namespace 即时搜索
                 return;
             }
             pn += 20;
-            this.webBrowser1.Navigate(this.webBrowser1.Url.ToString() + "&start=" + pn.ToString(), false);
+            this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pn.ToString(), false);
 
 
         }
@@ -555,7 +556,7 @@ namespace 即时搜索
             if (pn >= 20)
             {
                 pn -= 20;
-                this.webBrowser1.Navigate(this.webBrowser1.Url.ToString() + "&start=" + pn.ToString(), false);
+                this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pn.ToString(), false);
             }
         }
 
@@ -675,7 +676,7 @@ namespace 即时搜索
                 
                 this.webBrowser1.SendToBack();
                 this.pictureBox1.SendToBack();
-                this.webBrowser1.Navigate(this.webBrowser1.Url.ToString() + "&start=" + pn.ToString(), false);
+                this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pn.ToString(), false);
 
                 try
                 {
