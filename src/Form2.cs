@@ -123,7 +123,7 @@ namespace 即时搜索
         {
             f3.Visible = false;
 
-            if (webBrowser1.StatusText != null || webBrowser1.StatusText != string.Empty)
+            if (webBrowser1.StatusText != null && webBrowser1.StatusText != string.Empty)
             {
                 try
                 {
