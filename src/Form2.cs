@@ -314,7 +314,7 @@ namespace 即时搜索
 
                         this.toolStripLabel1.Visible = true;
 
-                        this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + this.toolStripLabel1.Text, false);
+                        this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + HttpUtility.UrlEncode(this.toolStripLabel1.Text), false);
 
                         if (this.toolStripLabel1.Text.ToCharArray().Length > 15)
                         {
@@ -863,7 +863,7 @@ namespace 即时搜索
 
         private void refreshToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + this.toolStripLabel1.Text);
+            this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + HttpUtility.UrlEncode(this.toolStripLabel1.Text));
         }
 
         private void toolStripButton15_Click_1(object sender, EventArgs e)
@@ -891,7 +891,7 @@ namespace 即时搜索
 
         private void toolStripTextBox1_DoubleClick(object sender, EventArgs e)
         {
-            webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + this.toolStripTextBox1.Text, false);
+            webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + HttpUtility.UrlEncode(this.toolStripTextBox1.Text), false);
             toolStripLabel1.Text = toolStripTextBox1.Text;
         }
 
@@ -1144,7 +1144,7 @@ namespace 即时搜索
                     if (Clipboard.GetText() != null && Clipboard.GetText() != string.Empty && Clipboard.GetText() != toolStripLabel2.Text)
                     {
                         toolStripLabel2.Text = Clipboard.GetText();
-                        this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + this.toolStripLabel1.Text);
+                        this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + HttpUtility.UrlEncode(this.toolStripLabel1.Text));
                         Clipboard.SetText(this.toolStripLabel1.Text);
                     }
                 }

@@ -3,6 +3,7 @@ namespace 即时搜索
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Web;
     using System.Windows.Forms;
 
     public class Form7 : Form
@@ -21,7 +22,7 @@ namespace 即时搜索
 
         private void Form7_Load(object sender, EventArgs e)
         {
-            this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + this.label1.Text, false);
+            this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + HttpUtility.UrlEncode(this.label1.Text), false);
             this.timer1.Start();
         }
 
