@@ -1058,27 +1058,19 @@ namespace 即时搜索
                     this.KillProcess("MCS");
                     Clipboard.Clear();
         }
-        private void KillProcess(string MouseCopySimple)
+        private void KillProcess(string processName)
         {
-            System.Diagnostics.Process myproc = new Process();
             try
             {
-                Process thisproc;
-
-
-
-                foreach (Process thisproc2 in Process.GetProcessesByName(MouseCopySimple))
+                foreach (Process process in Process.GetProcessesByName(processName))
                 {
-
-
-                    thisproc = thisproc2;
-                    thisproc.Kill();
+                    process.Kill();
                 }
             }
-            catch (Exception Exc)
+            catch (Exception exception)
             {
 
-                throw new Exception("", Exc);
+                throw new Exception("", exception);
 
             }
         }
