@@ -585,15 +585,14 @@ namespace 即时搜索
         {
             if (url != null && url.Contains("http://"))
             {
-                string c = url;
-                int s = c.LastIndexOfAny(new char[] { '/', '\\' });
-                string u = c.Substring(s, c.Length - s);
-                u = u.Remove(0, 1);
-                string address = toolStripButton11.Text + "\\" + u;
-                WebClient m = new WebClient();
+                int slash = url.LastIndexOfAny(new char[] { '/', '\\' });
+                string fileName = url.Substring(slash, url.Length - slash);
+                fileName = fileName.Remove(0, 1);
+                string address = toolStripButton11.Text + "\\" + fileName;
+                WebClient client = new WebClient();
                 try
                 {
-                    m.DownloadFileAsync(new Uri(url), address);
+                    client.DownloadFileAsync(new Uri(url), address);
 
                 }
                 catch
@@ -601,7 +600,7 @@ namespace 即时搜索
                     throw new Exception("图片网址无效");
                 }
 
-            m.Dispose();
+            client.Dispose();
                
             }
             
@@ -611,15 +610,14 @@ namespace 即时搜索
         {
             if (url != null && url.Contains("http://"))
             {
-                string c = url;
-                int s = c.LastIndexOfAny(new char[] { '/', '\\' });
-                string u = c.Substring(s, c.Length - s);
-                u = u.Remove(0, 1);
-                string address = toolStripButton11.Text + "\\" + u;
-                WebClient m = new WebClient();
+                int slash = url.LastIndexOfAny(new char[] { '/', '\\' });
+                string fileName = url.Substring(slash, url.Length - slash);
+                fileName = fileName.Remove(0, 1);
+                string address = toolStripButton11.Text + "\\" + fileName;
+                WebClient client = new WebClient();
                 try
                 {
-                    m.DownloadFileAsync(new Uri(url), address);
+                    client.DownloadFileAsync(new Uri(url), address);
                                  
                 }
                 catch
@@ -966,15 +964,14 @@ namespace 即时搜索
 
             if (url != null && url.Contains("http://"))
             {
-                string c = url;
-                int s = c.LastIndexOfAny(new char[] { '/', '\\' });
-                string u = c.Substring(s, c.Length - s);
-                u = u.Remove(0, 1);
-                string address = toolStripButton11.Text + "\\" + u;
-                WebClient m = new WebClient();
+                int slash = url.LastIndexOfAny(new char[] { '/', '\\' });
+                string fileName = url.Substring(slash, url.Length - slash);
+                fileName = fileName.Remove(0, 1);
+                string address = toolStripButton11.Text + "\\" + fileName;
+                WebClient client = new WebClient();
                 try
                 {
-                    m.DownloadFileAsync(new Uri(url), address);
+                    client.DownloadFileAsync(new Uri(url), address);
 
                 }
                 catch
@@ -982,7 +979,7 @@ namespace 即时搜索
                     throw new Exception("图片网址无效");
                 }
 
-            m.Dispose();
+            client.Dispose();
 
             }
         }
