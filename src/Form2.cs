@@ -164,16 +164,16 @@ namespace 即时搜索
         private void webBrowser1_StatusTextChanged(object sender, EventArgs e)
         {
 
-            string c = this.webBrowser1.StatusText.ToString();
+            string statusText = this.webBrowser1.StatusText;
 
-            int m = c.IndexOf("imgurl");
+            int imgurlIndex = statusText.IndexOf("imgurl");
 
-            int n = c.IndexOf("imgrefurl");
+            int imgrefurlIndex = statusText.IndexOf("imgrefurl");
 
-            if (m >= 0 && n >= m + 8)
+            if (imgurlIndex >= 0 && imgrefurlIndex >= imgurlIndex + 8)
             {
-                f3.label1.Text = c.Substring(m + 7, n - (m + 8));
-                url = c.Substring(m + 7, n - (m + 8));
+                f3.label1.Text = statusText.Substring(imgurlIndex + 7, imgrefurlIndex - (imgurlIndex + 8));
+                url = statusText.Substring(imgurlIndex + 7, imgrefurlIndex - (imgurlIndex + 8));
             }
             this.contextMenuStrip4.Hide();
             
