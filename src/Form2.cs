@@ -316,7 +316,7 @@ namespace 即时搜索
 
                         this.webBrowser1.Navigate("http://images.google.com/images?hl=en&q=" + HttpUtility.UrlEncode(this.toolStripLabel1.Text), false);
 
-                        if (this.toolStripLabel1.Text.ToCharArray().Length > 15)
+                        if (this.toolStripLabel1.Text.Length > 15)
                         {
                             this.toolStripLabel3.Visible = true;
                             this.toolStripLabel3.Text = this.toolStripLabel1.Text.Substring(0, 14) + "...";
