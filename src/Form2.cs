@@ -261,25 +261,25 @@ namespace 即时搜索
             catch { new Exception(); }
         }
 
-        private static bool isUrl404(string sURL)
+        private static bool isUrlReachable(string sURL)
         {
 
-            bool i = true;
+            bool reachable = true;
 
             try
             {
-                HttpWebRequest a = (HttpWebRequest)WebRequest.Create(sURL);
-                HttpWebResponse b = (HttpWebResponse)a.GetResponse();
-                b.Close();
-                a.Abort();
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(sURL);
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                response.Close();
+                request.Abort();
 
 
             }
             catch
             {
-                i = false;
+                reachable = false;
             }
-            return i;
+            return reachable;
         }
 
         private void toolStripLabel1_TextChanged(object sender, EventArgs e)
