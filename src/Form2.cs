@@ -13,12 +13,12 @@ namespace 即时搜索
 
     public class Form2 : Form
     {
-        private static int i;
+        private static int imageIndex;
         private static Form3 f3;
-        private static int pn;
+        private static int pageStart;
         private static string url;
-        private static bool a=false;
-        private static int sc;
+        private static bool toolStrip1Toggled=false;
+        private static int scrollY;
         private static bool bigwindow;
         private bool isvalvilia;
 
@@ -81,10 +81,10 @@ namespace 即时搜索
             f3.Visible = false;
             
             this.toolStripButton11.Text = this.folderBrowserDialog1.SelectedPath;
-            i = 1;
-            pn = 0;
-            a = false;
-            sc = 0;
+            imageIndex = 1;
+            pageStart = 0;
+            toolStrip1Toggled = false;
+            scrollY = 0;
             bigwindow = false;
             f3.label2.Text = "0";
             isvalvilia = true;                       
@@ -108,7 +108,7 @@ namespace 即时搜索
             }
             
             this.copyBigImageToolStripMenuItem.Visible = true;
-            i = 1;
+            imageIndex = 1;
             webBrowser1.Document.MouseMove -= new HtmlElementEventHandler(this.Document_MouseMove);
             webBrowser1.Document.MouseMove += new HtmlElementEventHandler(this.Document_MouseMove);
             webBrowser1.StatusTextChanged -= new EventHandler(this.webBrowser1_StatusTextChanged);
@@ -208,10 +208,10 @@ namespace 即时搜索
 
                 if ((this.webBrowser1.Document.Images.Count > 18))
                 {
-                    if (i > 1)
+                    if (imageIndex > 1)
                     {
-                        i -= 2;
-                        webBrowser1.Document.Images[i].ScrollIntoView(true);
+                        imageIndex -= 2;
+                        webBrowser1.Document.Images[imageIndex].ScrollIntoView(true);
                     }
                 }
 
@@ -228,14 +228,14 @@ namespace 即时搜索
 
                 if (this.webBrowser1.Document.Images.Count > 18)
                 {
-                    if (i < webBrowser1.Document.Images.Count - 3)
+                    if (imageIndex < webBrowser1.Document.Images.Count - 3)
                     {
-                        i += 2;
-                        this.webBrowser1.Document.Images[i].ScrollIntoView(true);
+                        imageIndex += 2;
+                        this.webBrowser1.Document.Images[imageIndex].ScrollIntoView(true);
                     }
                     else
                     {
-                        i = 2;
+                        imageIndex = 2;
                     }
                 }
 
@@ -284,7 +284,7 @@ namespace 即时搜索
 
         private void toolStripLabel1_TextChanged(object sender, EventArgs e)
         {
-            pn = 0;
+            pageStart = 0;
             if (this.toolStripLabel1.Text != null && this.toolStripLabel1.Text != string.Empty)
             {
                 try {
@@ -337,7 +337,7 @@ namespace 即时搜索
                     this.webBrowser1.ScrollBarsEnabled = true;
                     try
                     {
-                        this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pn.ToString(), false);
+                        this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pageStart.ToString(), false);
                     }
                     catch { new Exception(); }
                     this.webBrowser1.SendToBack();
@@ -539,24 +539,24 @@ namespace 即时搜索
 
         private void toolStripButton7_Click(object sender, EventArgs e)
         {
-            i += 8;
+            imageIndex += 8;
             if (this.webBrowser1.Url.ToString().Contains("bing.com"))
             {
-                this.webBrowser1.Document.Images[i].ScrollIntoView(true);
+                this.webBrowser1.Document.Images[imageIndex].ScrollIntoView(true);
                 return;
             }
-            pn += 20;
-            this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pn.ToString(), false);
+            pageStart += 20;
+            this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pageStart.ToString(), false);
 
 
         }
 
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
-            if (pn >= 20)
+            if (pageStart >= 20)
             {
-                pn -= 20;
-                this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pn.ToString(), false);
+                pageStart -= 20;
+                this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pageStart.ToString(), false);
             }
         }
 
@@ -652,13 +652,13 @@ namespace 即时搜索
 
         private void toolStrip1_Click(object sender, EventArgs e)
         {
-            if (a == false)
+            if (toolStrip1Toggled == false)
             {
-                a = true;
+                toolStrip1Toggled = true;
             }
             else
             {
-                a = false;
+                toolStrip1Toggled = false;
             }
         }
 
@@ -674,7 +674,7 @@ namespace 即时搜索
                 
                 this.webBrowser1.SendToBack();
                 this.pictureBox1.SendToBack();
-                this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pn.ToString(), false);
+                this.webBrowser1.Navigate(Regex.Replace(this.webBrowser1.Url.ToString(), "&start=\\d*", string.Empty) + "&start=" + pageStart.ToString(), false);
 
                 try
                 {
@@ -801,16 +801,16 @@ namespace 即时搜索
         {
             if (this.toolStripButton14.Text == "Small Window")
             {
-                if (sc < 1400)
+                if (scrollY < 1400)
                 {
-                    sc += 350;
-                    this.webBrowser1.Document.Window.ScrollTo(0, sc);
+                    scrollY += 350;
+                    this.webBrowser1.Document.Window.ScrollTo(0, scrollY);
                 }
                 else
                 {
-                    sc = 0;
+                    scrollY = 0;
 
-                    this.webBrowser1.Document.Window.ScrollTo(0, sc);
+                    this.webBrowser1.Document.Window.ScrollTo(0, scrollY);
                 }
             }
         }
@@ -879,7 +879,7 @@ namespace 即时搜索
 
         private void toolStripButton15_MouseUp(object sender, MouseEventArgs e)
         {
-            a = false;
+            toolStrip1Toggled = false;
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
