@@ -8,7 +8,7 @@ namespace 即时搜索
 
     public class Form7 : Form
     {
-        private int i;
+        private int imageIndex;
 
         public Label label1;
         private WebBrowser webBrowser1;
@@ -30,15 +30,15 @@ namespace 即时搜索
         {
             try
             {
-                if (this.i < this.webBrowser1.Document.Images.Count - 1)
+                if (this.imageIndex < this.webBrowser1.Document.Images.Count - 1)
                 {
-                    this.i++;
+                    this.imageIndex++;
                 }
                 else
                 {
-                    this.i = 0;
+                    this.imageIndex = 0;
                 }
-                this.webBrowser1.Document.Images[this.i].ScrollIntoView(true);
+                this.webBrowser1.Document.Images[this.imageIndex].ScrollIntoView(true);
             }
             catch { new Exception(); }
         }
