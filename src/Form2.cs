@@ -464,8 +464,7 @@ namespace 即时搜索
 
         private void Form2_LocationChanged(object sender, EventArgs e)
         {
-            Point p = this.Location;
-            if (p.Y == 0)
+            if (this.Location.Y == 0)
             {
                     this.toolStripButton12.Visible = false;
                     this.toolStripButton18.Visible = false;
@@ -490,8 +489,7 @@ namespace 即时搜索
 
                     this.toolStripTextBox1.Visible = false;
             }
-            p = this.Location;
-            if (p.Y == 23)
+            if (this.Location.Y == 23)
             {
                 this.toolStripButton12.Visible = true;
                 this.toolStripButton18.Visible = true;                
@@ -511,11 +509,9 @@ namespace 即时搜索
                 this.toolStripButton11.Visible = true;
                 this.toolStripLabel1.Visible = true;
             }
-            p = this.Location;
-            if (p.Y < 20 && this.toolStripButton1.Text == "Hidden Mode")
+            if (this.Location.Y < 20 && this.toolStripButton1.Text == "Hidden Mode")
             {
-                p = this.Location;
-                this.Location = new Point(p.X, 20);
+                this.Location = new Point(this.Location.X, 20);
             }
         }
 
