@@ -304,7 +304,6 @@ namespace 即时搜索
                     this.Controls.Add(this.webBrowser1);
                     this.pictureBox1.SendToBack();
                     this.toolStrip1.SendToBack();
-                    this.toolStrip1.SendToBack();
                     this.toolStrip2.SendToBack();
                     this.webBrowser1.BringToFront();
                     if (isvalvilia)
